@@ -100,9 +100,9 @@ namespace UnityEngine
             repeats.RemoveAll(r => r.owner == owner && r.method == method);
         }
 
+        /// <summary>Drops a destroyed object's invokes; its coroutines stopped when it went inactive.</summary>
         internal static void Forget(GameObject go)
         {
-            routines.RemoveAll(r => r.owner.gameObject == go);
             repeats.RemoveAll(r => r.owner.gameObject == go);
         }
     }

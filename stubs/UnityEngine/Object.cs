@@ -144,7 +144,6 @@ namespace UnityEngine
         public Transform parent
         {
             get { return parentTransform; }
-            set { SetParent(value); }
         }
 
         /// <summary>Keeps the world position, as the engine does.</summary>
