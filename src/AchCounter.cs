@@ -69,9 +69,7 @@ public class AchCounter : MonoBehaviour {
         
         this.brojWatchOut++;
         PlayerPrefs.SetInt("brojWatchOut", this.brojWatchOut);
-        // Unlike the other mini-game counters this uses ==, so the unlock call fires only on the
-        // 50th play exactly; the others call again on every play from 50 on.
-        if (this.brojWatchOut == 50)
+        if (this.brojWatchOut >= 50)
         {
             int AchievementIndex = 0;
             if (this.gplayKontrola != null)

@@ -12,8 +12,8 @@ public class CrvenoZaDugme : MonoBehaviour {
     }
 
     /// <summary>
-    /// Plays the fade-out trigger and deactivates the object 3.2 seconds later. The flag does not
-    /// guard the coroutine, so repeated calls start another coroutine each time.
+    /// Plays the fade-out trigger and deactivates the object 3.2 seconds later. The flag lets only
+    /// the first call after the object is enabled start the fade.
     /// </summary>
     public void UgasiSe()
     {
@@ -22,9 +22,9 @@ public class CrvenoZaDugme : MonoBehaviour {
         
       this.ugasiSe  = true;
  
+      StartCoroutine("Gashenje");
       }
 
-        StartCoroutine("Gashenje");
             
     
     }

@@ -23,11 +23,11 @@ public class PravilaTests
     }
 
     [Fact]
-    public void WatchOutUnlocksOnlyOnFiftiethPlayWhileOtherGamesRepeat()
+    public void MiniGamesRequestTheirAchievementOnEveryPlayFromFifty()
     {
         AchCounter a = PoslovTests.Pokreni().achCounter;
         Assert.Equal(new[] { "achievement_0" }, PrijavljenoNaPozivu(a.PovecajWatchOut, 50));
-        Assert.Empty(PrijavljenoNaPozivu(a.PovecajWatchOut, 1));
+        Assert.Equal(new[] { "achievement_0" }, PrijavljenoNaPozivu(a.PovecajWatchOut, 1));
         Assert.Equal(new[] { "achievement_2" }, PrijavljenoNaPozivu(a.PovecajSpikes, 51));
     }
 
