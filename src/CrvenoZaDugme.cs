@@ -30,9 +30,9 @@ public class CrvenoZaDugme : MonoBehaviour {
     }
     IEnumerator Gashenje()
     {
-        base.GetComponent<Animator>().SetTrigger("UgasiSe");
+        GetComponent<Animator>().SetTrigger("UgasiSe");
         // 3.2 seconds is meant to let the "UgasiSe" animation finish before the object is hidden.
         yield return new WaitForSeconds(3.2f);
-        base.gameObject.SetActive(false);
+        gameObject.SetActive(false);
     }
 }
