@@ -46,11 +46,11 @@ public class DugmiciSredina : MonoBehaviour {
         // right side has more free room.
         if (Application.loadedLevel == 10)
         {
-           DesnaIvicaHUD = this.HUDCamera.ScreenToWorldPoint(new Vector3((float)Screen.width, 0f, 0f)).x - 0.7f;
+           DesnaIvicaHUD = this.HUDCamera.ScreenToWorldPoint(new Vector3(Screen.width, 0f, 0f)).x - 0.7f;
         }
         else
         {
-          DesnaIvicaHUD = this.HUDCamera.ScreenToWorldPoint(new Vector3((float)Screen.width, 0f, 0f)).x - 1.85f;
+          DesnaIvicaHUD = this.HUDCamera.ScreenToWorldPoint(new Vector3(Screen.width, 0f, 0f)).x - 1.85f;
         }
         float LevaIvicaHUD = this.HUDCamera.ScreenToWorldPoint(new Vector3(0f, 0f, 0f)).x + 0.57f;
         this.dugmiciEnergija[0].position = new Vector3(LevaIvicaHUD, this.dugmiciEnergija[0].position.y, this.dugmiciEnergija[0].position.z);
@@ -68,7 +68,7 @@ public class DugmiciSredina : MonoBehaviour {
     /// </summary>
     public void PodesiDugmiceTeretana()
     {
-        float DesnaIvicaHUD = this.HUDCamera.ScreenToWorldPoint(new Vector3((float)Screen.width, 0f, 0f)).x - 0.57f;
+        float DesnaIvicaHUD = this.HUDCamera.ScreenToWorldPoint(new Vector3(Screen.width, 0f, 0f)).x - 0.57f;
         
         float LevaIvicaHUD = this.HUDCamera.ScreenToWorldPoint(new Vector3(0f, 0f, 0f)).x + 0.57f;
         this.dugmiciEnergija[0].position = new Vector3(LevaIvicaHUD, this.dugmiciEnergija[0].position.y, this.dugmiciEnergija[0].position.z);
