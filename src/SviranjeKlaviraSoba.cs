@@ -46,7 +46,7 @@ public class SviranjeKlaviraSoba : MonoBehaviour
 		novcic.SetActive (true);
 		kojiZvuk.PustiZvuk (24);
 		yield return new WaitForSeconds (time);
-		GameObject zvez = Instantiate (zvezdiceEfekat);
+		Instantiate (zvezdiceEfekat);
 		novcic.SetActive (false);
 		// Moves the coin's first child far off to x=100 after hiding it.
 		novcic.transform.GetChild (0).position = new Vector3 (100, 0, 0);
