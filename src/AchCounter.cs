@@ -158,34 +158,34 @@ public class AchCounter : MonoBehaviour {
         }
         else if ((this.brojOpranihZuba >=20) && (this.brojOpranihZuba < 30))
         {
-            int AchievementIndex2 = 6;
+            int AchievementIndex = 6;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex2, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojOpranihZuba >=30) && (this.brojOpranihZuba < 40))
         {
-            int AchievementIndex3 = 7;
+            int AchievementIndex = 7;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex3, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojOpranihZuba >=40) && (this.brojOpranihZuba < 50))
         {
-            int AchievementIndex4 = 8;
+            int AchievementIndex = 8;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex4, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojOpranihZuba >=50) && (this.brojOpranihZuba < 60))
         {
-            int AchievementIndex5 = 9;
+            int AchievementIndex = 9;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex5, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
 
@@ -348,34 +348,34 @@ public class AchCounter : MonoBehaviour {
         }
         else if ((this.brojPopijenihEnergyPotions >= 20) && (this.brojPopijenihEnergyPotions < 30))
         {
-            int AchievementIndex2 = 21;
+            int AchievementIndex = 21;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex2, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojPopijenihEnergyPotions >= 30) && (this.brojPopijenihEnergyPotions < 40))
         {
-            int AchievementIndex3 = 22;
+            int AchievementIndex = 22;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex3, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojPopijenihEnergyPotions >= 40) && (this.brojPopijenihEnergyPotions < 50))
         {
-            int AchievementIndex4 = 23;
+            int AchievementIndex = 23;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex4, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojPopijenihEnergyPotions >= 50) && (this.brojPopijenihEnergyPotions < 60))
         {
-            int AchievementIndex5 = 24;
+            int AchievementIndex = 24;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex5, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
 
@@ -397,18 +397,18 @@ public class AchCounter : MonoBehaviour {
         }
         else if ((this.brojPopijenihHealthPotions >= 20) && (this.brojPopijenihHealthPotions < 30))
         {
-            int AchievementIndex2 = 26;
+            int AchievementIndex = 26;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex2, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojPopijenihHealthPotions >= 30) && (this.brojPopijenihHealthPotions < 40))
         {
-            int AchievementIndex3 = 27;
+            int AchievementIndex = 27;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex3, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
 
@@ -430,26 +430,26 @@ public class AchCounter : MonoBehaviour {
         }
         else if ((this.brojPopijenihHungryPotions >= 20) && (this.brojPopijenihHungryPotions < 30))
         {
-            int AchievementIndex2 = 29;
+            int AchievementIndex = 29;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex2, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojPopijenihHungryPotions >= 30) && (this.brojPopijenihHungryPotions < 40))
         {
-            int AchievementIndex3 = 30;
+            int AchievementIndex = 30;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex3, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojPopijenihHungryPotions >= 40) && (this.brojPopijenihHungryPotions < 50))
         {
-            int AchievementIndex4 = 31;
+            int AchievementIndex = 31;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex4, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
     }
@@ -559,18 +559,18 @@ public class AchCounter : MonoBehaviour {
         }
         else if ((this.brojKupanja >= 30) && (this.brojKupanja < 40))
         {
-            int AchievementIndex2 = 43;
+            int AchievementIndex = 43;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex2, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
         else if ((this.brojKupanja >= 40) && (this.brojKupanja < 50))
         {
-            int AchievementIndex3 = 44;
+            int AchievementIndex = 44;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex3, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
     
@@ -593,10 +593,10 @@ public class AchCounter : MonoBehaviour {
         }
         else if ((this.brojvezbanjaTegova >= 20) && (this.brojvezbanjaTegova < 30))
         {
-            int AchievementIndex2 = 46;
+            int AchievementIndex = 46;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex2, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
 
@@ -618,10 +618,10 @@ public class AchCounter : MonoBehaviour {
         }
         else if ((this.brojvezbanjaLoptice >= 20) && (this.brojvezbanjaLoptice < 30))
         {
-            int AchievementIndex2 = 48;
+            int AchievementIndex = 48;
             if (this.gplayKontrola != null)
             {
-                this.gplayKontrola.OtkljucajAch(AchievementIndex2, 100.0);
+                this.gplayKontrola.OtkljucajAch(AchievementIndex, 100.0);
             }
         }
 
