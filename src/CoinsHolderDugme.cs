@@ -22,7 +22,7 @@ public class CoinsHolderDugme : MonoBehaviour {
 
     }
 
-    public void PodesiVelicinuDugmeta(int duzina)
+    public void PodesiVelicinuDugmeta(int brojCoina)
     {
         grafika1.SetActive(false);
         grafika2.SetActive(false);
@@ -34,34 +34,34 @@ public class CoinsHolderDugme : MonoBehaviour {
         // grafika3, 10000 to 999999 grafika4 (five and six digits share it), and 1000000 to
         // 100000000 grafika5. A negative value or one above 100000000 leaves every graphic hidden
         // and the text where it was.
-        if ((duzina >= 0) && (duzina < 100))
+        if ((brojCoina >= 0) && (brojCoina < 100))
         {
             grafika1.SetActive(true);
             brojCoinaTxt.transform.localPosition = new Vector3(0.057f, 0f, 0f);
 
         }
-        else if ((duzina > 99) && (duzina < 1000))
+        else if ((brojCoina > 99) && (brojCoina < 1000))
         {
             grafika2.SetActive(true);
             brojCoinaTxt.transform.localPosition = new Vector3(0.086f, 0f, 0f);
 
 
         }
-        else if ((duzina > 999) && (duzina < 10000))
+        else if ((brojCoina > 999) && (brojCoina < 10000))
         {
             grafika3.SetActive(true);
             brojCoinaTxt.transform.localPosition = new Vector3(0.140f, 0f, 0f);
 
 
         }
-        else if ((duzina > 9999) && (duzina < 1000000))
+        else if ((brojCoina > 9999) && (brojCoina < 1000000))
         {
             grafika4.SetActive(true);
             brojCoinaTxt.transform.localPosition = new Vector3(0.236f, 0f, 0f);
 
 
         }
-        else if ((duzina > 999999) && (duzina<=100000000))
+        else if ((brojCoina > 999999) && (brojCoina<=100000000))
         {
             grafika5.SetActive(true);
             brojCoinaTxt.transform.localPosition = new Vector3(0.424f, 0f, 0f);
